@@ -18,8 +18,8 @@ namespace Donate {
             base.Dispose(disposing);
         }
 
-        // Non modificare il codice seguente. Si prega di non modificare come
-        // contenuto.
+        // Metodo necessario per il supporto della finestra di progettazione. Non modificare
+        // il contenuto del metodo con l'editor di codice.
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Donate));
             this.BtnChiudi = new System.Windows.Forms.Button();
