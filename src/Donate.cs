@@ -69,8 +69,7 @@ namespace Donate {
             this.LblMsg3.Name = "LblMsg3";
             this.LblMsg3.Size = new System.Drawing.Size(564, 25);
             this.LblMsg3.TabIndex = 3;
-            this.LblMsg3.Text = " Se possibile accertarsi di essere connessi alla rete." +
-    "";
+            this.LblMsg3.Text = " Se possibile accertarsi di essere connessi alla rete.";
             this.LblMsg3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // pictureBox1
